@@ -216,8 +216,8 @@ namespace AudioSpectrumAdvance
         }
 
         /// <summary>
-        /// Values 1 to 7 pick distinct colours. Values 8, 9 and any other value give yellow. The
-        /// bars are recoloured immediately.
+        /// Values 1 to 7 pick distinct colours and 9 gives orange. Value 8 and any other value give
+        /// yellow. The bars are recoloured immediately.
         /// </summary>
         public void ColorSimple(int Data)
         {
@@ -232,7 +232,7 @@ namespace AudioSpectrumAdvance
                 case 6: Foreground = new SolidColorBrush(Colors.Lime); break;
                 case 7: Foreground = new SolidColorBrush(Colors.DimGray); break;
                 case 8: Foreground = new SolidColorBrush(Colors.Yellow); break;
-                case 9: Foreground = new SolidColorBrush(Colors.Yellow); break;
+                case 9: Foreground = new SolidColorBrush(Colors.Orange); break;
                 default: Foreground = new SolidColorBrush(Colors.Yellow); break;
             }
             ModifyColorBar();
@@ -443,7 +443,7 @@ namespace AudioSpectrumAdvance
             _spectrum.Bar61.Margin = new Thickness(0, 0, 0, SizeBarMargin);
             _spectrum.Bar62.Margin = new Thickness(0, 0, 0, SizeBarMargin);
             _spectrum.Bar63.Margin = new Thickness(0, 0, 0, SizeBarMargin);
-            _spectrum.Bar64.Margin = new Thickness(0, 0, 0, 0);
+            _spectrum.Bar64.Margin = new Thickness(0, 0, 0, SizeBarMargin);
         }
     }
 }

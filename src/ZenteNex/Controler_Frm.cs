@@ -998,7 +998,7 @@ namespace ZenteNex
 			Mod_F_Btn.TabIndex = 21;
 			Mod_F_Btn.Text = "F";
 			Mod_F_Btn.UseVisualStyleBackColor = false;
-			Mod_F_Btn.Click += Mod_C_Btn_Click;
+			Mod_F_Btn.Click += Mod_F_Btn_Click;
 			Mod_G_Btn.BackColor = Color.YellowGreen;
 			Mod_G_Btn.Cursor = Cursors.Hand;
 			Mod_G_Btn.FlatAppearance.BorderColor = Color.White;
@@ -1011,7 +1011,7 @@ namespace ZenteNex
 			Mod_G_Btn.TabIndex = 22;
 			Mod_G_Btn.Text = "G";
 			Mod_G_Btn.UseVisualStyleBackColor = false;
-			Mod_G_Btn.Click += Mod_D_Btn_Click;
+			Mod_G_Btn.Click += Mod_G_Btn_Click;
 			Mod_E_Btn.BackColor = Color.YellowGreen;
 			Mod_E_Btn.Cursor = Cursors.Hand;
 			Mod_E_Btn.FlatAppearance.BorderColor = Color.White;
@@ -1037,7 +1037,7 @@ namespace ZenteNex
 			Mod_C_Btn.TabIndex = 24;
 			Mod_C_Btn.Text = "C";
 			Mod_C_Btn.UseVisualStyleBackColor = false;
-			Mod_C_Btn.Click += Mod_F_Btn_Click;
+			Mod_C_Btn.Click += Mod_C_Btn_Click;
 			Mod_D_Btn.BackColor = Color.YellowGreen;
 			Mod_D_Btn.Cursor = Cursors.Hand;
 			Mod_D_Btn.FlatAppearance.BorderColor = Color.White;
@@ -1050,7 +1050,7 @@ namespace ZenteNex
 			Mod_D_Btn.TabIndex = 25;
 			Mod_D_Btn.Text = "D";
 			Mod_D_Btn.UseVisualStyleBackColor = false;
-			Mod_D_Btn.Click += Mod_G_Btn_Click;
+			Mod_D_Btn.Click += Mod_D_Btn_Click;
 			label4.AutoSize = true;
 			label4.Font = new Font("Verdana", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			label4.ForeColor = Color.White;
