@@ -224,7 +224,9 @@ public static class BassWasapi
     }
 
     /// <summary>
-    /// The peak of the newest samples, from 0 to 1, or -1 when nothing was initialised.
+    /// The peak of the newest 20 ms of samples, from 0 to 1, or -1 when nothing was initialised.
+    /// That is shorter than ZenteNex's 25 ms tick, so the same level on two ticks means that no
+    /// new samples came in between.
     /// </summary>
     public static float BASS_WASAPI_GetLevel()
     {
@@ -234,9 +236,10 @@ public static class BassWasapi
             return -1;
         }
         float peak = 0;
-        foreach (float sample in Newest())
+        float[] newest = Newest();
+        for (int i = FftSize - sampleRate / 50; i < FftSize; i++)
         {
-            peak = Math.Max(peak, Math.Abs(sample));
+            peak = Math.Max(peak, Math.Abs(newest[i]));
         }
         Bass.Result(BASSError.BASS_OK);
         return peak;

@@ -21,6 +21,7 @@ namespace AudioSpectrumAdvance
         /// </summary>
         readonly int _lines = 64; // number of spectrum lines  
         int _hanctr=0;
+        float _lastlevel;
         public List<byte> _spectrumdata;
 
         Spectrum _spectrum;
@@ -178,6 +179,10 @@ namespace AudioSpectrumAdvance
             _spectrumdata.Clear();
             var level = BassWasapi.BASS_WASAPI_GetLevel();
            
+            // The same level on consecutive ticks, and not silence, means no new samples came in.
+            if (level == _lastlevel && level > 0) _hanctr++;
+            else _hanctr = 0;
+            _lastlevel = level;
             // workaround: when there is a pause, wasapi stop firing events.
             // see http://www.un4seen.com/forum/?topic=15829.0;vc=1#msg106646
             // should be fixed in 2.4.6 version

@@ -197,8 +197,8 @@ public partial class Form1 : Form
     public void RandomColors()
     {
         // Cycles through 0..10 and then back to 0. Each value picks which colour channels follow
-        // the level and which are random on every frame. This method writes to the control panel's
-        // text box, so the panel must have been opened.
+        // the level and which are random on every frame. The control panel's text box shows the
+        // new value once the panel has been opened.
         if (Valrand < 10)
         {
             Valrand++;
@@ -207,7 +207,10 @@ public partial class Form1 : Form
         {
             Valrand = 0;
         }
-        cControler_Frm.RndSelect_Txt.Text = Convert.ToString(Valrand);
+        if (cControler_Frm != null)
+        {
+            cControler_Frm.RndSelect_Txt.Text = Convert.ToString(Valrand);
+        }
     }
 
     public void WindowBorder(int Data)
@@ -224,10 +227,11 @@ public partial class Form1 : Form
 
     public void SelectSizeSpectr()
     {
-        // Both text boxes must hold integers; otherwise Convert.ToInt32 throws FormatException.
-        int sizeExtra = Convert.ToInt32(cControler_Frm.SizeChoiceTxt_Txt.Text);
-        int sizeMargin = Convert.ToInt32(cControler_Frm.SizeMarginTxt_Txt.Text);
-        analyzer.ModifySizeBar(sizeExtra, sizeMargin);
+        // Both text boxes must hold integers; otherwise the bars keep their size.
+        if (int.TryParse(cControler_Frm.SizeChoiceTxt_Txt.Text, out int sizeExtra) && int.TryParse(cControler_Frm.SizeMarginTxt_Txt.Text, out int sizeMargin))
+        {
+            analyzer.ModifySizeBar(sizeExtra, sizeMargin);
+        }
     }
 
     private void Controler_Mnu_Click(object sender, EventArgs e)
@@ -552,6 +556,8 @@ public partial class Form1 : Form
             {
                 // The colour comes from the same rotating counter, not from i, so colours shift
                 // across the elements from one frame to the next.
+                BpPen?.Dispose();
+                BpPenDraw?.Dispose();
                 BpPen = new SolidBrush(ColorSelect[iCountPaint]);
                 BpPenDraw = new Pen(ColorSelect[iCountPaint], 1f);
                 iCountPaint++;
@@ -838,6 +844,7 @@ public partial class Form1 : Form
                 TempY = new int[65];
                 TempW = new int[65];
                 TempH = new int[65];
+                num5 = 65;
                 widthCreateCircle = W_5;
                 heightCreateCircle = H_5;
                 // 65 columns at a pitch of 29 (26 + 3) take 1885 px, and the margin centres that
@@ -958,16 +965,16 @@ public partial class Form1 : Form
 
     private void ServerLoad()
     {
-        // portUse must hold a decimal port number before ServerSTART is called. This conversion
-        // runs outside the try, on the receive thread.
-        int portServer = Convert.ToInt32(portUse);
-        UdpClient udpClient = new UdpClient();
-        // ReuseAddress has to be set before Bind to take effect. It lets another socket bind the
-        // same port.
-        udpClient.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, optionValue: true);
-        udpClient.Client.Bind(new System.Net.IPEndPoint(System.Net.IPAddress.Any, portServer));
         try
         {
+            // portUse must hold a decimal port number before ServerSTART is called; otherwise the
+            // error is logged and no server starts. The socket is closed however the loop ends.
+            int portServer = Convert.ToInt32(portUse);
+            using UdpClient udpClient = new UdpClient();
+            // ReuseAddress has to be set before Bind to take effect. It lets another socket bind
+            // the same port.
+            udpClient.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, optionValue: true);
+            udpClient.Client.Bind(new System.Net.IPEndPoint(System.Net.IPAddress.Any, portServer));
             System.Net.IPEndPoint remoteEP = new System.Net.IPEndPoint(System.Net.IPAddress.Any, portServer);
             string text = string.Empty;
             // The loop ends only after a datagram whose UTF-8 text is exactly "exit". That text

@@ -200,17 +200,19 @@ namespace ZenteNex
 			{
 				NoBorder_Btn.Text = "No border";
 			}
-			// Block 0 enables everything; 3 and 4 disable size change; 5 and up disable Multi and
-			// Center. Blocks 1 and 2 leave the designer defaults, which are all enabled.
+			// Block 0 enables everything; 1 to 4 disable size change and Center, and 2 to 4 Multi as
+			// well; 5 and up disable Multi and Center, as the block handlers do.
 			if (mainForm.Block == 0)
 			{
 				SizeChange_Btn.Enabled = true;
 				Type_Multi_Btn.Enabled = true;
 				Center_Btn.Enabled = true;
 			}
-			else if (mainForm.Block > 2 && mainForm.Block < 5)
+			else if (mainForm.Block > 0 && mainForm.Block < 5)
 			{
 				SizeChange_Btn.Enabled = false;
+				Type_Multi_Btn.Enabled = mainForm.Block == 1;
+				Center_Btn.Enabled = false;
 			}
 			else if (mainForm.Block >= 5)
 			{
@@ -439,9 +441,11 @@ namespace ZenteNex
 
 		private void RndColorSelect_Btn_Click(object sender, EventArgs e)
 		{
-			// Convert.ToInt32 throws on text that is not a whole number; an empty box throws as
-			// well.
-			mainForm.Valrand = Convert.ToInt32(RndSelect_Txt.Text);
+			// Text that is not a whole number, or an empty box, keeps the current value.
+			if (int.TryParse(RndSelect_Txt.Text, out int valrand))
+			{
+				mainForm.Valrand = valrand;
+			}
 		}
 
 		private void NoBorder_Btn_Click(object sender, EventArgs e)
@@ -622,28 +626,38 @@ namespace ZenteNex
 
 		private void Mod_H_5_BTN_Click(object sender, EventArgs e)
 		{
-			// Convert.ToInt16 accepts only whole numbers from -32768 to 32767. A bad value throws
-			// and stops the rest of the handler, so earlier fields may already be written.
-			mainForm.H_5 = Convert.ToInt16(Val_H5_Txt.Text);
-			mainForm.H_6 = Convert.ToInt16(Val_H6_Txt.Text);
+			// Only whole numbers from -32768 to 32767 are taken. A bad value in any box leaves every
+			// field as it was.
+			if (short.TryParse(Val_H5_Txt.Text, out short h5) && short.TryParse(Val_H6_Txt.Text, out short h6))
+			{
+				mainForm.H_5 = h5;
+				mainForm.H_6 = h6;
+			}
 		}
 
 		private void Mod_HW_1_2_BTN_Click(object sender, EventArgs e)
 		{
-			// Fields are written in order; a failure on a later box leaves the earlier ones
-			// updated.
-			mainForm.H_1 = Convert.ToInt16(Val_H1_Txt.Text);
-			mainForm.W_1 = Convert.ToInt16(Val_W1_Txt.Text);
-			mainForm.H_2 = Convert.ToInt16(Val_H2_Txt.Text);
-			mainForm.W_2 = Convert.ToInt16(Val_W2_Txt.Text);
+			// Fields are written only when all four boxes hold such numbers.
+			if (short.TryParse(Val_H1_Txt.Text, out short h1) && short.TryParse(Val_W1_Txt.Text, out short w1)
+				&& short.TryParse(Val_H2_Txt.Text, out short h2) && short.TryParse(Val_W2_Txt.Text, out short w2))
+			{
+				mainForm.H_1 = h1;
+				mainForm.W_1 = w1;
+				mainForm.H_2 = h2;
+				mainForm.W_2 = w2;
+			}
 		}
 
 		private void Mod_HW_3_4_BTN_Click(object sender, EventArgs e)
 		{
-			mainForm.H_3 = Convert.ToInt16(Val_H3_Txt.Text);
-			mainForm.W_3 = Convert.ToInt16(Val_W3_Txt.Text);
-			mainForm.H_4 = Convert.ToInt16(Val_H4_Txt.Text);
-			mainForm.W_4 = Convert.ToInt16(Val_W4_Txt.Text);
+			if (short.TryParse(Val_H3_Txt.Text, out short h3) && short.TryParse(Val_W3_Txt.Text, out short w3)
+				&& short.TryParse(Val_H4_Txt.Text, out short h4) && short.TryParse(Val_W4_Txt.Text, out short w4))
+			{
+				mainForm.H_3 = h3;
+				mainForm.W_3 = w3;
+				mainForm.H_4 = h4;
+				mainForm.W_4 = w4;
+			}
 		}
 
 		private void StartServer_Btn_Click(object sender, EventArgs e)
