@@ -622,12 +622,12 @@ public partial class Form1 : Form
         }
         try
         {
-            int num = 0;
-            int num2 = 0;
-            int num3 = 13;
-            int num4 = 0;
-            int num5 = 65;
-            int num6 = 5;
+            int x = 0;
+            int y = 0;
+            int columns = 13;
+            int column = 0;
+            int count = 65;
+            int rows = 5;
             if (MultiCT == 0)
             {
                 widthCreateCircle = W_1;
@@ -642,11 +642,11 @@ public partial class Form1 : Form
             {
                 widthCreateCircle = W_2;
                 heightCreateCircle = H_2;
-                num6 = 10;
-                num3 = 27;
-                num4 = 0;
+                rows = 10;
+                columns = 27;
+                column = 0;
                 CercleLocation = new Rectangle[270];
-                num5 = 270;
+                count = 270;
                 TempX = new int[270];
                 TempY = new int[270];
                 TempW = new int[270];
@@ -655,47 +655,43 @@ public partial class Form1 : Form
             ColorSelect = new Color[65];
             SizeCircle = new int[65];
             Col_ = new int[65];
-            // Grid layout: num7 is the pitch (element width plus a 5 px gap), num3 the number of
-            // columns and num6 the number of rows; halving the spare space centres the grid. With
-            // MultiCT 0 the pitch is 125 and 13 columns take 1625 px, so a Width of 1700 leaves a
-            // left margin of 37. Five rows take 625 px, so a Height of 700 leaves 37 above. With
+            // Grid layout: the pitch is the element width plus a 5 px gap, and halving the space
+            // that the columns and rows leave spare centres the grid. With MultiCT 0 the pitch is
+            // 125 and 13 columns take 1625 px, so a Width of 1700 leaves a left margin of 37. Five
+            // rows take 625 px, so a Height of 700 leaves 37 above. With
             // MultiCT 1 the pitch is 65 and the grid is 27 × 10 = 270 cells.
-            int num7 = widthCreateCircle + 5;
-            int num8 = num3 * num7;
-            num8 = Width - num8;
-            num8 /= 2;
-            num6 *= num7;
-            num6 = Height - num6;
-            num6 /= 2;
+            int pitch = widthCreateCircle + 5;
+            int gridLeft = (Width - columns * pitch) / 2;
+            int gridTop = (Height - rows * pitch) / 2;
             if (Block == 0)
             {
-                num = num7;
-                for (int i = 0; i < num5; i++)
+                x = pitch;
+                for (int i = 0; i < count; i++)
                 {
-                    // num4 counts the columns in the current row. When it reaches num3, the next
-                    // element wraps to the left margin one pitch lower, which gives 13 per row for
-                    // 65 elements.
+                    // column counts the elements in the current row. When it reaches columns, the
+                    // next element wraps to the left margin one pitch lower, which gives 13 per row
+                    // for 65 elements.
                     if (i > 0)
                     {
-                        num += num7;
-                        num4++;
+                        x += pitch;
+                        column++;
                     }
                     else if (i == 0)
                     {
-                        num = num8;
-                        num2 = num6;
+                        x = gridLeft;
+                        y = gridTop;
                     }
-                    if (num4 >= num3)
+                    if (column >= columns)
                     {
-                        num = num8;
-                        num2 += num7;
-                        num4 = 0;
+                        x = gridLeft;
+                        y += pitch;
+                        column = 0;
                     }
-                    TempX[i] = num;
-                    TempY[i] = num2;
+                    TempX[i] = x;
+                    TempY[i] = y;
                     TempW[i] = widthCreateCircle;
                     TempH[i] = heightCreateCircle;
-                    CercleLocation[i] = new Rectangle(num, num2, widthCreateCircle, heightCreateCircle);
+                    CercleLocation[i] = new Rectangle(x, y, widthCreateCircle, heightCreateCircle);
                 }
             }
             else if (Block == 1)
@@ -705,25 +701,25 @@ public partial class Form1 : Form
                 // 1040 - 1024 = 16.
                 widthCreateCircle = W_3;
                 heightCreateCircle = H_3;
-                for (int j = 0; j < num5; j++)
+                for (int j = 0; j < count; j++)
                 {
                     if (j > 0)
                     {
                         widthCreateCircle -= 32;
                         heightCreateCircle -= 32;
-                        num += 16;
-                        num2 += 16;
+                        x += 16;
+                        y += 16;
                     }
                     else if (j == 0)
                     {
-                        num = Width / 2 - widthCreateCircle / 2;
-                        num2 = Height / 2 - heightCreateCircle / 2;
+                        x = Width / 2 - widthCreateCircle / 2;
+                        y = Height / 2 - heightCreateCircle / 2;
                     }
-                    TempX[j] = num;
-                    TempY[j] = num2;
+                    TempX[j] = x;
+                    TempY[j] = y;
                     TempW[j] = widthCreateCircle;
                     TempH[j] = heightCreateCircle;
-                    CercleLocation[j] = new Rectangle(num, num2, widthCreateCircle, heightCreateCircle);
+                    CercleLocation[j] = new Rectangle(x, y, widthCreateCircle, heightCreateCircle);
                 }
             }
             else if (Block == 2)
@@ -733,75 +729,75 @@ public partial class Form1 : Form
                 TempY = new int[130];
                 TempW = new int[130];
                 TempH = new int[130];
-                num5 = 130;
+                count = 130;
                 // Works like Block 1 with half the step (shrink 16, offset 8) and twice the
                 // elements.
                 widthCreateCircle = W_4;
                 heightCreateCircle = H_4;
-                for (int k = 0; k < num5; k++)
+                for (int k = 0; k < count; k++)
                 {
                     if (k > 0)
                     {
                         widthCreateCircle -= 16;
                         heightCreateCircle -= 16;
-                        num += 8;
-                        num2 += 8;
+                        x += 8;
+                        y += 8;
                     }
                     else if (k == 0)
                     {
-                        num = Width / 2 - widthCreateCircle / 2;
-                        num2 = Height / 2 - heightCreateCircle / 2;
+                        x = Width / 2 - widthCreateCircle / 2;
+                        y = Height / 2 - heightCreateCircle / 2;
                     }
-                    TempX[k] = num;
-                    TempY[k] = num2;
+                    TempX[k] = x;
+                    TempY[k] = y;
                     TempW[k] = widthCreateCircle;
                     TempH[k] = heightCreateCircle;
-                    CercleLocation[k] = new Rectangle(num, num2, widthCreateCircle, heightCreateCircle);
+                    CercleLocation[k] = new Rectangle(x, y, widthCreateCircle, heightCreateCircle);
                 }
             }
             else if (Block == 3)
             {
-                num4 = 0;
-                num3 = 65;
+                column = 0;
+                columns = 65;
                 CercleLocation = new Rectangle[130];
                 TempX = new int[130];
                 TempY = new int[130];
                 TempW = new int[130];
                 TempH = new int[130];
-                num5 = 130;
+                count = 130;
                 widthCreateCircle = 0;
                 heightCreateCircle = 0;
                 // Two fans of 65 elements. Elements 1 to 64 grow by 6 px and step right from the
                 // middle (x = size + Width/2). From element 65 on, they grow again from zero and
                 // step left (x = Width/2 - 2×size). Element 0 stays empty at (0, 0), and element
                 // 65 gets size 0.
-                for (int l = 0; l < num5; l++)
+                for (int l = 0; l < count; l++)
                 {
-                    if (l > 0 && l < num3)
+                    if (l > 0 && l < columns)
                     {
                         widthCreateCircle += 6;
                         heightCreateCircle += 6;
-                        num = widthCreateCircle + Width / 2;
-                        num2 = heightCreateCircle + 50;
+                        x = widthCreateCircle + Width / 2;
+                        y = heightCreateCircle + 50;
                     }
-                    if (num4 >= num3)
+                    if (column >= columns)
                     {
                         widthCreateCircle += 6;
                         heightCreateCircle += 6;
-                        num = -widthCreateCircle * 2 + Width / 2;
-                        num2 = heightCreateCircle + 50;
+                        x = -widthCreateCircle * 2 + Width / 2;
+                        y = heightCreateCircle + 50;
                     }
-                    if (l == num3 && l >= num3)
+                    if (l == columns && l >= columns)
                     {
                         widthCreateCircle = 0;
                         heightCreateCircle = 0;
                     }
-                    TempX[l] = num;
-                    TempY[l] = num2;
+                    TempX[l] = x;
+                    TempY[l] = y;
                     TempW[l] = widthCreateCircle;
                     TempH[l] = heightCreateCircle;
-                    CercleLocation[l] = new Rectangle(num, num2, widthCreateCircle, heightCreateCircle);
-                    num4++;
+                    CercleLocation[l] = new Rectangle(x, y, widthCreateCircle, heightCreateCircle);
+                    column++;
                 }
             }
             else if (Block == 4)
@@ -811,30 +807,30 @@ public partial class Form1 : Form
                 TempY = new int[65];
                 TempW = new int[65];
                 TempH = new int[65];
-                num5 = 65;
+                count = 65;
                 widthCreateCircle = Width;
                 heightCreateCircle = 10;
                 // 65 bars of height 10 with a 1 px gap take 65 × 11 = 715 px. Starting 357 px
                 // above the middle centres that stack vertically.
-                int num9 = Height / 2 - 357;
-                for (int m = 0; m < num5; m++)
+                int stackTop = Height / 2 - 357;
+                for (int m = 0; m < count; m++)
                 {
                     if (m > 0)
                     {
-                        num = 0;
-                        num2 += heightCreateCircle + 1;
+                        x = 0;
+                        y += heightCreateCircle + 1;
                     }
                     else if (m == 0)
                     {
-                        num = 0;
-                        num2 = num9;
+                        x = 0;
+                        y = stackTop;
                     }
-                    TempX[m] = num;
-                    TempY[m] = num2;
+                    TempX[m] = x;
+                    TempY[m] = y;
                     TempW[m] = widthCreateCircle;
                     TempH[m] = heightCreateCircle;
-                    CercleLocation[m] = new Rectangle(num, num2, widthCreateCircle, heightCreateCircle);
-                    num4++;
+                    CercleLocation[m] = new Rectangle(x, y, widthCreateCircle, heightCreateCircle);
+                    column++;
                 }
             }
             else if (Block == 5)
@@ -844,32 +840,30 @@ public partial class Form1 : Form
                 TempY = new int[65];
                 TempW = new int[65];
                 TempH = new int[65];
-                num5 = 65;
+                count = 65;
                 widthCreateCircle = W_5;
                 heightCreateCircle = H_5;
                 // 65 columns at a pitch of 29 (26 + 3) take 1885 px, and the margin centres that
                 // width. All columns sit at y = 18 until Fxmod 1 moves them.
-                num7 = widthCreateCircle + 3;
-                int num10 = 65 * num7;
-                num10 = Width - num10;
-                num10 /= 2;
-                for (int n = 0; n < num5; n++)
+                pitch = widthCreateCircle + 3;
+                int rowLeft = (Width - 65 * pitch) / 2;
+                for (int n = 0; n < count; n++)
                 {
                     if (n > 0)
                     {
-                        num += num7;
-                        num2 = heightCreateCircle;
+                        x += pitch;
+                        y = heightCreateCircle;
                     }
                     else if (n == 0)
                     {
-                        num = num10;
-                        num2 = heightCreateCircle;
+                        x = rowLeft;
+                        y = heightCreateCircle;
                     }
-                    TempX[n] = num;
-                    TempY[n] = num2;
+                    TempX[n] = x;
+                    TempY[n] = y;
                     TempW[n] = widthCreateCircle;
                     TempH[n] = heightCreateCircle;
-                    CercleLocation[n] = new Rectangle(num, num2, widthCreateCircle, heightCreateCircle);
+                    CercleLocation[n] = new Rectangle(x, y, widthCreateCircle, heightCreateCircle);
                 }
             }
             else if (Block == 6)
@@ -879,42 +873,40 @@ public partial class Form1 : Form
                 TempY = new int[130];
                 TempW = new int[130];
                 TempH = new int[130];
-                num5 = 130;
+                count = 130;
                 widthCreateCircle = W_6;
                 heightCreateCircle = H_6;
-                num7 = widthCreateCircle + 3;
-                int num11 = 65 * num7;
-                num11 = Width - num11;
-                num11 /= 2;
+                pitch = widthCreateCircle + 3;
+                int rowLeft = (Width - 65 * pitch) / 2;
                 // Elements 0 to 64 form a top row at y = H_6. Elements 65 to 129 repeat the same x
                 // positions along the bottom at Height - H_6.
-                for (int num12 = 0; num12 < num5; num12++)
+                for (int i = 0; i < count; i++)
                 {
-                    if (num12 > 0 && num12 < 65)
+                    if (i > 0 && i < 65)
                     {
-                        num += num7;
-                        num2 = heightCreateCircle;
+                        x += pitch;
+                        y = heightCreateCircle;
                     }
-                    else if (num12 == 0)
+                    else if (i == 0)
                     {
-                        num = num11;
-                        num2 = heightCreateCircle;
+                        x = rowLeft;
+                        y = heightCreateCircle;
                     }
-                    else if (num12 == 65)
+                    else if (i == 65)
                     {
-                        num = num11;
-                        num2 = Height - heightCreateCircle;
+                        x = rowLeft;
+                        y = Height - heightCreateCircle;
                     }
-                    else if (num12 > 65)
+                    else if (i > 65)
                     {
-                        num += num7;
-                        num2 = Height - heightCreateCircle;
+                        x += pitch;
+                        y = Height - heightCreateCircle;
                     }
-                    TempX[num12] = num;
-                    TempY[num12] = num2;
-                    TempW[num12] = widthCreateCircle;
-                    TempH[num12] = heightCreateCircle;
-                    CercleLocation[num12] = new Rectangle(num, num2, widthCreateCircle, heightCreateCircle);
+                    TempX[i] = x;
+                    TempY[i] = y;
+                    TempW[i] = widthCreateCircle;
+                    TempH[i] = heightCreateCircle;
+                    CercleLocation[i] = new Rectangle(x, y, widthCreateCircle, heightCreateCircle);
                 }
             }
             Circle_Pbx.Invalidate();
