@@ -226,8 +226,7 @@ namespace AudioSpectrumAdvance
         /// </summary>
         public void ColorSimple(int Data)
         {
-            int e = Data;
-            switch (e)
+            switch (Data)
             {
                 case 1: Foreground = new SolidColorBrush(Colors.Red); break;
                 case 2: Foreground = new SolidColorBrush(Colors.White); break;

@@ -128,8 +128,7 @@ public partial class Form1 : Form
 
     public void SelectTypeForm(int Data)
     {
-        int num = Data;
-        switch (num)
+        switch (Data)
         {
             case 1:
                 elementHost1.Dock = DockStyle.Fill;
@@ -510,8 +509,7 @@ public partial class Form1 : Form
             {
                 for (int k = 0; k < CercleLocation.Length; k++)
                 {
-                    ref Rectangle reference = ref CercleLocation[k];
-                    reference.Location = new Point(CercleLocation[k].Location.X, Col_[k] * 2);
+                    CercleLocation[k].Location = new Point(CercleLocation[k].Location.X, Col_[k] * 2);
                 }
             }
             if (Fxmod == 2)
@@ -530,13 +528,11 @@ public partial class Form1 : Form
                     // 560 - 100 - 18 = 442.
                     if (l < 65)
                     {
-                        ref Rectangle reference2 = ref CercleLocation[l];
-                        reference2.Location = new Point(CercleLocation[l].Location.X, Col_[iCountBlock] * 2);
+                        CercleLocation[l].Location = new Point(CercleLocation[l].Location.X, Col_[iCountBlock] * 2);
                     }
                     else
                     {
-                        ref Rectangle reference3 = ref CercleLocation[l];
-                        reference3.Location = new Point(CercleLocation[l].Location.X, -Col_[iCountBlock] + Height - heightCreateCircle);
+                        CercleLocation[l].Location = new Point(CercleLocation[l].Location.X, -Col_[iCountBlock] + Height - heightCreateCircle);
                     }
                 }
             }

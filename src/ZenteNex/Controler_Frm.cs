@@ -163,7 +163,7 @@ namespace ZenteNex
 			InitializeComponent();
 			// The "as" cast yields null when the caller is not a Form1, and InitializeValue below
 			// reads mainForm at once, so the caller must be a Form1.
-			mainForm = (callingForm as Form1);
+			mainForm = callingForm as Form1;
 			// Closing sets ControlStart back to 0 on the main form.
 			FormClosed += Controler_Frm_FormClosed;
 			// Runs after InitializeComponent because it writes to the controls it creates, so the
@@ -586,8 +586,7 @@ namespace ZenteNex
 			Mod_F_Btn.BackColor = Color.YellowGreen;
 			Mod_G_Btn.BackColor = Color.YellowGreen;
 			Mod_H_Btn.BackColor = Color.YellowGreen;
-			int num = Data;
-			switch (num)
+			switch (Data)
 			{
 				case 0:
 					Mod_A_Btn.BackColor = Color.ForestGreen;
