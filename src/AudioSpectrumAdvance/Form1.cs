@@ -19,7 +19,7 @@ public partial class Form1 : Form
 
     private readonly Random rnd = new();
 
-    private int VerifyStart;
+    private int ElementShape;
 
     public int VerifyDrawFill;
 
@@ -29,7 +29,7 @@ public partial class Form1 : Form
 
     private int[] SizeCircle;
 
-    private int[] Col_;
+    private int[] Levels;
 
     private int[] TempX;
 
@@ -93,9 +93,9 @@ public partial class Form1 : Form
 
     private int InitStart;
 
-    public System.Drawing.SolidBrush BpPen;
+    public System.Drawing.SolidBrush FillBrush;
 
-    private System.Drawing.Pen BpPenDraw;
+    private System.Drawing.Pen OutlinePen;
 
     public int SizeSize;
 
@@ -140,9 +140,9 @@ public partial class Form1 : Form
                 TimO_1.Enabled = false;
                 break;
             case 2:
-                // VerifyStart picks the shape the paint handler draws: 0 for rectangles (tiles), 1
+                // ElementShape picks the shape the paint handler draws: 0 for rectangles (tiles), 1
                 // for ellipses.
-                VerifyStart = 0;
+                ElementShape = 0;
                 elementHost1.Dock = DockStyle.None;
                 Circle_Pbx.Dock = DockStyle.Fill;
                 Line_Pbx.Dock = DockStyle.None;
@@ -152,7 +152,7 @@ public partial class Form1 : Form
                 CreateCircle();
                 break;
             case 3:
-                VerifyStart = 1;
+                ElementShape = 1;
                 elementHost1.Dock = DockStyle.None;
                 Circle_Pbx.Dock = DockStyle.Fill;
                 Line_Pbx.Dock = DockStyle.None;
@@ -256,71 +256,71 @@ public partial class Form1 : Form
             // Slot i drives colour i and size i, so the order of bars here decides which level
             // reaches which element. Some bars feed two slots: Bar64 feeds 0 and 64, and Bar07
             // feeds 10 and 39.
-            Col_[0] = Convert.ToInt32(spectrum1.Bar64.Value);
-            Col_[1] = Convert.ToInt32(spectrum1.Bar16.Value);
-            Col_[2] = Convert.ToInt32(spectrum1.Bar15.Value);
-            Col_[3] = Convert.ToInt32(spectrum1.Bar14.Value);
-            Col_[4] = Convert.ToInt32(spectrum1.Bar13.Value);
-            Col_[5] = Convert.ToInt32(spectrum1.Bar12.Value);
-            Col_[6] = Convert.ToInt32(spectrum1.Bar11.Value);
-            Col_[7] = Convert.ToInt32(spectrum1.Bar10.Value);
-            Col_[8] = Convert.ToInt32(spectrum1.Bar09.Value);
-            Col_[9] = Convert.ToInt32(spectrum1.Bar08.Value);
-            Col_[10] = Convert.ToInt32(spectrum1.Bar07.Value);
-            Col_[11] = Convert.ToInt32(spectrum1.Bar06.Value);
-            Col_[12] = Convert.ToInt32(spectrum1.Bar05.Value);
-            Col_[13] = Convert.ToInt32(spectrum1.Bar03.Value);
-            Col_[14] = Convert.ToInt32(spectrum1.Bar19.Value);
-            Col_[15] = Convert.ToInt32(spectrum1.Bar20.Value);
-            Col_[16] = Convert.ToInt32(spectrum1.Bar21.Value);
-            Col_[17] = Convert.ToInt32(spectrum1.Bar22.Value);
-            Col_[18] = Convert.ToInt32(spectrum1.Bar23.Value);
-            Col_[19] = Convert.ToInt32(spectrum1.Bar24.Value);
-            Col_[20] = Convert.ToInt32(spectrum1.Bar25.Value);
-            Col_[21] = Convert.ToInt32(spectrum1.Bar26.Value);
-            Col_[22] = Convert.ToInt32(spectrum1.Bar27.Value);
-            Col_[23] = Convert.ToInt32(spectrum1.Bar51.Value);
-            Col_[24] = Convert.ToInt32(spectrum1.Bar52.Value);
-            Col_[25] = Convert.ToInt32(spectrum1.Bar53.Value);
-            Col_[26] = Convert.ToInt32(spectrum1.Bar02.Value);
-            Col_[27] = Convert.ToInt32(spectrum1.Bar28.Value);
-            Col_[28] = Convert.ToInt32(spectrum1.Bar29.Value);
-            Col_[29] = Convert.ToInt32(spectrum1.Bar30.Value);
-            Col_[30] = Convert.ToInt32(spectrum1.Bar31.Value);
-            Col_[31] = Convert.ToInt32(spectrum1.Bar32.Value);
-            Col_[32] = Convert.ToInt32(spectrum1.Bar33.Value);
-            Col_[33] = Convert.ToInt32(spectrum1.Bar34.Value);
-            Col_[34] = Convert.ToInt32(spectrum1.Bar35.Value);
-            Col_[35] = Convert.ToInt32(spectrum1.Bar36.Value);
-            Col_[36] = Convert.ToInt32(spectrum1.Bar60.Value);
-            Col_[37] = Convert.ToInt32(spectrum1.Bar61.Value);
-            Col_[38] = Convert.ToInt32(spectrum1.Bar62.Value);
-            Col_[39] = Convert.ToInt32(spectrum1.Bar07.Value);
-            Col_[40] = Convert.ToInt32(spectrum1.Bar37.Value);
-            Col_[41] = Convert.ToInt32(spectrum1.Bar38.Value);
-            Col_[42] = Convert.ToInt32(spectrum1.Bar39.Value);
-            Col_[43] = Convert.ToInt32(spectrum1.Bar40.Value);
-            Col_[44] = Convert.ToInt32(spectrum1.Bar41.Value);
-            Col_[45] = Convert.ToInt32(spectrum1.Bar42.Value);
-            Col_[46] = Convert.ToInt32(spectrum1.Bar43.Value);
-            Col_[47] = Convert.ToInt32(spectrum1.Bar44.Value);
-            Col_[48] = Convert.ToInt32(spectrum1.Bar45.Value);
-            Col_[49] = Convert.ToInt32(spectrum1.Bar55.Value);
-            Col_[50] = Convert.ToInt32(spectrum1.Bar56.Value);
-            Col_[51] = Convert.ToInt32(spectrum1.Bar57.Value);
-            Col_[52] = Convert.ToInt32(spectrum1.Bar17.Value);
-            Col_[53] = Convert.ToInt32(spectrum1.Bar46.Value);
-            Col_[54] = Convert.ToInt32(spectrum1.Bar47.Value);
-            Col_[55] = Convert.ToInt32(spectrum1.Bar48.Value);
-            Col_[56] = Convert.ToInt32(spectrum1.Bar49.Value);
-            Col_[57] = Convert.ToInt32(spectrum1.Bar50.Value);
-            Col_[58] = Convert.ToInt32(spectrum1.Bar59.Value);
-            Col_[59] = Convert.ToInt32(spectrum1.Bar18.Value);
-            Col_[60] = Convert.ToInt32(spectrum1.Bar58.Value);
-            Col_[61] = Convert.ToInt32(spectrum1.Bar63.Value);
-            Col_[62] = Convert.ToInt32(spectrum1.Bar54.Value);
-            Col_[63] = Convert.ToInt32(spectrum1.Bar04.Value);
-            Col_[64] = Convert.ToInt32(spectrum1.Bar64.Value);
+            Levels[0] = Convert.ToInt32(spectrum1.Bar64.Value);
+            Levels[1] = Convert.ToInt32(spectrum1.Bar16.Value);
+            Levels[2] = Convert.ToInt32(spectrum1.Bar15.Value);
+            Levels[3] = Convert.ToInt32(spectrum1.Bar14.Value);
+            Levels[4] = Convert.ToInt32(spectrum1.Bar13.Value);
+            Levels[5] = Convert.ToInt32(spectrum1.Bar12.Value);
+            Levels[6] = Convert.ToInt32(spectrum1.Bar11.Value);
+            Levels[7] = Convert.ToInt32(spectrum1.Bar10.Value);
+            Levels[8] = Convert.ToInt32(spectrum1.Bar09.Value);
+            Levels[9] = Convert.ToInt32(spectrum1.Bar08.Value);
+            Levels[10] = Convert.ToInt32(spectrum1.Bar07.Value);
+            Levels[11] = Convert.ToInt32(spectrum1.Bar06.Value);
+            Levels[12] = Convert.ToInt32(spectrum1.Bar05.Value);
+            Levels[13] = Convert.ToInt32(spectrum1.Bar03.Value);
+            Levels[14] = Convert.ToInt32(spectrum1.Bar19.Value);
+            Levels[15] = Convert.ToInt32(spectrum1.Bar20.Value);
+            Levels[16] = Convert.ToInt32(spectrum1.Bar21.Value);
+            Levels[17] = Convert.ToInt32(spectrum1.Bar22.Value);
+            Levels[18] = Convert.ToInt32(spectrum1.Bar23.Value);
+            Levels[19] = Convert.ToInt32(spectrum1.Bar24.Value);
+            Levels[20] = Convert.ToInt32(spectrum1.Bar25.Value);
+            Levels[21] = Convert.ToInt32(spectrum1.Bar26.Value);
+            Levels[22] = Convert.ToInt32(spectrum1.Bar27.Value);
+            Levels[23] = Convert.ToInt32(spectrum1.Bar51.Value);
+            Levels[24] = Convert.ToInt32(spectrum1.Bar52.Value);
+            Levels[25] = Convert.ToInt32(spectrum1.Bar53.Value);
+            Levels[26] = Convert.ToInt32(spectrum1.Bar02.Value);
+            Levels[27] = Convert.ToInt32(spectrum1.Bar28.Value);
+            Levels[28] = Convert.ToInt32(spectrum1.Bar29.Value);
+            Levels[29] = Convert.ToInt32(spectrum1.Bar30.Value);
+            Levels[30] = Convert.ToInt32(spectrum1.Bar31.Value);
+            Levels[31] = Convert.ToInt32(spectrum1.Bar32.Value);
+            Levels[32] = Convert.ToInt32(spectrum1.Bar33.Value);
+            Levels[33] = Convert.ToInt32(spectrum1.Bar34.Value);
+            Levels[34] = Convert.ToInt32(spectrum1.Bar35.Value);
+            Levels[35] = Convert.ToInt32(spectrum1.Bar36.Value);
+            Levels[36] = Convert.ToInt32(spectrum1.Bar60.Value);
+            Levels[37] = Convert.ToInt32(spectrum1.Bar61.Value);
+            Levels[38] = Convert.ToInt32(spectrum1.Bar62.Value);
+            Levels[39] = Convert.ToInt32(spectrum1.Bar07.Value);
+            Levels[40] = Convert.ToInt32(spectrum1.Bar37.Value);
+            Levels[41] = Convert.ToInt32(spectrum1.Bar38.Value);
+            Levels[42] = Convert.ToInt32(spectrum1.Bar39.Value);
+            Levels[43] = Convert.ToInt32(spectrum1.Bar40.Value);
+            Levels[44] = Convert.ToInt32(spectrum1.Bar41.Value);
+            Levels[45] = Convert.ToInt32(spectrum1.Bar42.Value);
+            Levels[46] = Convert.ToInt32(spectrum1.Bar43.Value);
+            Levels[47] = Convert.ToInt32(spectrum1.Bar44.Value);
+            Levels[48] = Convert.ToInt32(spectrum1.Bar45.Value);
+            Levels[49] = Convert.ToInt32(spectrum1.Bar55.Value);
+            Levels[50] = Convert.ToInt32(spectrum1.Bar56.Value);
+            Levels[51] = Convert.ToInt32(spectrum1.Bar57.Value);
+            Levels[52] = Convert.ToInt32(spectrum1.Bar17.Value);
+            Levels[53] = Convert.ToInt32(spectrum1.Bar46.Value);
+            Levels[54] = Convert.ToInt32(spectrum1.Bar47.Value);
+            Levels[55] = Convert.ToInt32(spectrum1.Bar48.Value);
+            Levels[56] = Convert.ToInt32(spectrum1.Bar49.Value);
+            Levels[57] = Convert.ToInt32(spectrum1.Bar50.Value);
+            Levels[58] = Convert.ToInt32(spectrum1.Bar59.Value);
+            Levels[59] = Convert.ToInt32(spectrum1.Bar18.Value);
+            Levels[60] = Convert.ToInt32(spectrum1.Bar58.Value);
+            Levels[61] = Convert.ToInt32(spectrum1.Bar63.Value);
+            Levels[62] = Convert.ToInt32(spectrum1.Bar54.Value);
+            Levels[63] = Convert.ToInt32(spectrum1.Bar04.Value);
+            Levels[64] = Convert.ToInt32(spectrum1.Bar64.Value);
             // Color.FromArgb takes alpha, red, green and blue, each 0..255. A bar value outside
             // that range throws ArgumentException; the catch logs it and this frame is not
             // refreshed. With Valrand 0 the level is also the alpha, so a level of 200 gives
@@ -329,31 +329,31 @@ public partial class Form1 : Form
             {
                 if (Valrand == 0)
                 {
-                    ColorSelect[i] = Color.FromArgb(Col_[i], Col_[i], Col_[i], Col_[i]);
+                    ColorSelect[i] = Color.FromArgb(Levels[i], Levels[i], Levels[i], Levels[i]);
                 }
                 if (Valrand == 1)
                 {
-                    ColorSelect[i] = Color.FromArgb(Col_[i], Col_[i], Col_[i], rnd.Next(256));
+                    ColorSelect[i] = Color.FromArgb(Levels[i], Levels[i], Levels[i], rnd.Next(256));
                 }
                 if (Valrand == 2)
                 {
-                    ColorSelect[i] = Color.FromArgb(Col_[i], Col_[i], rnd.Next(256), Col_[i]);
+                    ColorSelect[i] = Color.FromArgb(Levels[i], Levels[i], rnd.Next(256), Levels[i]);
                 }
                 if (Valrand == 3)
                 {
-                    ColorSelect[i] = Color.FromArgb(Col_[i], rnd.Next(256), Col_[i], Col_[i]);
+                    ColorSelect[i] = Color.FromArgb(Levels[i], rnd.Next(256), Levels[i], Levels[i]);
                 }
                 if (Valrand == 4)
                 {
-                    ColorSelect[i] = Color.FromArgb(rnd.Next(256), Col_[i], Col_[i], Col_[i]);
+                    ColorSelect[i] = Color.FromArgb(rnd.Next(256), Levels[i], Levels[i], Levels[i]);
                 }
                 if (Valrand == 5)
                 {
-                    ColorSelect[i] = Color.FromArgb(Col_[i], Col_[i], rnd.Next(256), rnd.Next(256));
+                    ColorSelect[i] = Color.FromArgb(Levels[i], Levels[i], rnd.Next(256), rnd.Next(256));
                 }
                 if (Valrand == 6)
                 {
-                    ColorSelect[i] = Color.FromArgb(Col_[i], rnd.Next(256), rnd.Next(256), rnd.Next(256));
+                    ColorSelect[i] = Color.FromArgb(Levels[i], rnd.Next(256), rnd.Next(256), rnd.Next(256));
                 }
                 if (Valrand == 7)
                 {
@@ -361,17 +361,17 @@ public partial class Form1 : Form
                 }
                 if (Valrand == 8)
                 {
-                    ColorSelect[i] = Color.FromArgb(rnd.Next(256), Col_[i], rnd.Next(256), rnd.Next(256));
+                    ColorSelect[i] = Color.FromArgb(rnd.Next(256), Levels[i], rnd.Next(256), rnd.Next(256));
                 }
                 if (Valrand == 9)
                 {
-                    ColorSelect[i] = Color.FromArgb(rnd.Next(256), rnd.Next(256), Col_[i], rnd.Next(256));
+                    ColorSelect[i] = Color.FromArgb(rnd.Next(256), rnd.Next(256), Levels[i], rnd.Next(256));
                 }
                 if (Valrand == 10)
                 {
-                    ColorSelect[i] = Color.FromArgb(rnd.Next(256), rnd.Next(256), rnd.Next(256), Col_[i]);
+                    ColorSelect[i] = Color.FromArgb(rnd.Next(256), rnd.Next(256), rnd.Next(256), Levels[i]);
                 }
-                SizeCircle[i] = Col_[i];
+                SizeCircle[i] = Levels[i];
             }
             if (SizeChanged == 1)
             {
@@ -504,12 +504,12 @@ public partial class Form1 : Form
                 }
             }
             // Fxmod 1 sets each element's top to twice its own level, so louder bars sit lower.
-            // Because it reads Col_[k], the array may hold at most 65 elements, as Block 5 builds.
+            // Because it reads Levels[k], the array may hold at most 65 elements, as Block 5 builds.
             if (Fxmod == 1)
             {
                 for (int k = 0; k < CercleLocation.Length; k++)
                 {
-                    CercleLocation[k].Location = new Point(CercleLocation[k].Location.X, Col_[k] * 2);
+                    CercleLocation[k].Location = new Point(CercleLocation[k].Location.X, Levels[k] * 2);
                 }
             }
             if (Fxmod == 2)
@@ -528,11 +528,11 @@ public partial class Form1 : Form
                     // 560 - 100 - 18 = 442.
                     if (l < 65)
                     {
-                        CercleLocation[l].Location = new Point(CercleLocation[l].Location.X, Col_[iCountBlock] * 2);
+                        CercleLocation[l].Location = new Point(CercleLocation[l].Location.X, Levels[iCountBlock] * 2);
                     }
                     else
                     {
-                        CercleLocation[l].Location = new Point(CercleLocation[l].Location.X, -Col_[iCountBlock] + Height - heightCreateCircle);
+                        CercleLocation[l].Location = new Point(CercleLocation[l].Location.X, -Levels[iCountBlock] + Height - heightCreateCircle);
                     }
                 }
             }
@@ -552,37 +552,37 @@ public partial class Form1 : Form
             {
                 // The colour comes from the same rotating counter, not from i, so colours shift
                 // across the elements from one frame to the next.
-                BpPen?.Dispose();
-                BpPenDraw?.Dispose();
-                BpPen = new SolidBrush(ColorSelect[iCountPaint]);
-                BpPenDraw = new Pen(ColorSelect[iCountPaint], 1f);
+                FillBrush?.Dispose();
+                OutlinePen?.Dispose();
+                FillBrush = new SolidBrush(ColorSelect[iCountPaint]);
+                OutlinePen = new Pen(ColorSelect[iCountPaint], 1f);
                 iCountPaint++;
                 if (iCountPaint >= 65)
                 {
                     iCountPaint = 0;
                 }
-                // VerifyDrawFill 0 fills and 1 draws outlines. VerifyStart 0 gives rectangles and
+                // VerifyDrawFill 0 fills and 1 draws outlines. ElementShape 0 gives rectangles and
                 // 1 gives ellipses. Any other value draws nothing.
                 if (VerifyDrawFill == 0)
                 {
-                    if (VerifyStart == 0)
+                    if (ElementShape == 0)
                     {
-                        e.Graphics.FillRectangle(BpPen, CercleLocation[i]);
+                        e.Graphics.FillRectangle(FillBrush, CercleLocation[i]);
                     }
-                    else if (VerifyStart == 1)
+                    else if (ElementShape == 1)
                     {
-                        e.Graphics.FillEllipse(BpPen, CercleLocation[i]);
+                        e.Graphics.FillEllipse(FillBrush, CercleLocation[i]);
                     }
                 }
                 if (VerifyDrawFill == 1)
                 {
-                    if (VerifyStart == 0)
+                    if (ElementShape == 0)
                     {
-                        e.Graphics.DrawRectangle(BpPenDraw, CercleLocation[i]);
+                        e.Graphics.DrawRectangle(OutlinePen, CercleLocation[i]);
                     }
-                    else if (VerifyStart == 1)
+                    else if (ElementShape == 1)
                     {
-                        e.Graphics.DrawEllipse(BpPenDraw, CercleLocation[i]);
+                        e.Graphics.DrawEllipse(OutlinePen, CercleLocation[i]);
                     }
                 }
             }
@@ -608,7 +608,7 @@ public partial class Form1 : Form
                 Array.Clear(CercleLocation, 0, CercleLocation.Length);
                 Array.Clear(ColorSelect, 0, ColorSelect.Length);
                 Array.Clear(SizeCircle, 0, SizeCircle.Length);
-                Array.Clear(Col_, 0, Col_.Length);
+                Array.Clear(Levels, 0, Levels.Length);
                 Array.Clear(TempX, 0, TempX.Length);
                 Array.Clear(TempY, 0, TempY.Length);
             }
@@ -650,7 +650,7 @@ public partial class Form1 : Form
             }
             ColorSelect = new Color[65];
             SizeCircle = new int[65];
-            Col_ = new int[65];
+            Levels = new int[65];
             // Grid layout: the pitch is the element width plus a 5 px gap, and halving the space
             // that the columns and rows leave spare centres the grid. With MultiCT 0 the pitch is
             // 125 and 13 columns take 1625 px, so a Width of 1700 leaves a left margin of 37. Five
