@@ -39,7 +39,7 @@ public partial class Form1 : Form
 
     private int[] TempH;
 
-    public int SizeChanged;
+    public int SizeChange;
 
     public int Valrand;
 
@@ -373,7 +373,7 @@ public partial class Form1 : Form
                 }
                 SizeCircle[i] = Levels[i];
             }
-            if (SizeChanged == 1)
+            if (SizeChange == 1)
             {
                 for (int j = 0; j < CercleLocation.Length; j++)
                 {
@@ -1010,13 +1010,13 @@ public partial class Form1 : Form
                 VerifyDrawFill = 1;
                 break;
             case "sizechangeon":
-                SizeChanged = 1;
+                SizeChange = 1;
                 break;
             case "sizechangeoff":
                 // With resizing off, the tick no longer moves or resizes anything. The stored
                 // geometry is restored here, otherwise elements would keep their last animated
                 // state.
-                SizeChanged = 0;
+                SizeChange = 0;
                 ReplaceCircle();
                 break;
             case "centeron":
@@ -1105,28 +1105,28 @@ public partial class Form1 : Form
                 Block = 1;
                 SelectTypeForm(2);
                 Fxmod = 0;
-                SizeChanged = 0;
+                SizeChange = 0;
                 break;
             case "block2":
                 VerifyDrawFill = 1;
                 Block = 2;
                 SelectTypeForm(2);
                 Fxmod = 0;
-                SizeChanged = 0;
+                SizeChange = 0;
                 break;
             case "block3":
                 VerifyDrawFill = 1;
                 Block = 3;
                 SelectTypeForm(2);
                 Fxmod = 0;
-                SizeChanged = 0;
+                SizeChange = 0;
                 break;
             case "block4":
                 VerifyDrawFill = 0;
                 Block = 4;
                 SelectTypeForm(2);
                 Fxmod = 0;
-                SizeChanged = 0;
+                SizeChange = 0;
                 break;
             case "block5":
                 VerifyDrawFill = 0;

@@ -175,7 +175,7 @@ namespace ZenteNex
 		{
 			// The toggle handlers decide on/off by comparing button text, so these strings must
 			// match theirs exactly.
-			if (mainForm.SizeChanged == 0)
+			if (mainForm.SizeChange == 0)
 			{
 				SizeChange_Btn.Text = "Size change Off";
 			}
@@ -316,12 +316,12 @@ namespace ZenteNex
 			if (SizeChange_Btn.Text == "Size change Off")
 			{
 				SizeChange_Btn.Text = "Size change On";
-				mainForm.SizeChanged = 1;
+				mainForm.SizeChange = 1;
 			}
 			else
 			{
 				SizeChange_Btn.Text = "Size change Off";
-				mainForm.SizeChanged = 0;
+				mainForm.SizeChange = 0;
 				// The layout is rebuilt only when switching off; switching on just sets the flag.
 				mainForm.ReplaceCircle();
 			}
@@ -489,7 +489,7 @@ namespace ZenteNex
 			mainForm.VerifyDrawFill = 1;
 			// Size change is forced off and its text reset, because the text is what the toggle
 			// reads.
-			mainForm.SizeChanged = 0;
+			mainForm.SizeChange = 0;
 			SizeChange_Btn.Enabled = false;
 			SizeChange_Btn.Text = "Size change Off";
 			mainForm.Block = 1;
@@ -503,7 +503,7 @@ namespace ZenteNex
 		private void Block_3_Btn_Click(object sender, EventArgs e)
 		{
 			mainForm.VerifyDrawFill = 1;
-			mainForm.SizeChanged = 0;
+			mainForm.SizeChange = 0;
 			SizeChange_Btn.Enabled = false;
 			SizeChange_Btn.Text = "Size change Off";
 			mainForm.Block = 2;
@@ -517,7 +517,7 @@ namespace ZenteNex
 		private void Block_4_Btn_Click(object sender, EventArgs e)
 		{
 			mainForm.VerifyDrawFill = 1;
-			mainForm.SizeChanged = 0;
+			mainForm.SizeChange = 0;
 			SizeChange_Btn.Enabled = false;
 			SizeChange_Btn.Text = "Size change Off";
 			mainForm.Block = 3;
@@ -531,7 +531,7 @@ namespace ZenteNex
 		private void Block_5_Btn_Click(object sender, EventArgs e)
 		{
 			mainForm.VerifyDrawFill = 0;
-			mainForm.SizeChanged = 0;
+			mainForm.SizeChange = 0;
 			SizeChange_Btn.Enabled = false;
 			SizeChange_Btn.Text = "Size change Off";
 			mainForm.Block = 4;
